@@ -1,0 +1,9 @@
+namespace Business.InverterScan
+{
+    public class IPAddressRange
+    {
+        public string Start { get; set; }
+
+        public string End { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using SetNewServerParameters;
+
+namespace NewServerParameters
+{
+    public partial class MainWindow : Form
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+
+            Text = Application.ProductName;
+            var comPorts = SerialPort.GetPortNames().Select(port => new COMPortInfo { Port = port, Description = port }).ToList();
+            if (comPorts.Count > 0)
+            {
+                usbUserControl.LoadAllComPorts(comPorts);
+            }
+        }
+    }
+}
