@@ -33,7 +33,7 @@ namespace ComDLL.Connection
         private int sequence;
         private DateTime nextRequest = DateTime.MinValue;
 
-        public ComConnection(string portName, int baudRate, Parity parity)
+        internal ComConnection(string portName, int baudRate, Parity parity)
         {
             this.portName = portName;
             this.baudRate = baudRate;
@@ -177,7 +177,7 @@ namespace ComDLL.Connection
         private readonly ComConnection connection;
         private readonly byte ussAddress;
 
-        public ProtocolManager(ComConnection connection, byte ussAddress)
+        internal ProtocolManager(ComConnection connection, byte ussAddress)
         {
             this.connection = connection;
             this.ussAddress = ussAddress;
@@ -201,7 +201,7 @@ namespace ComDLL.Connection
             return this.connection;
         }
 
-        public void Connect()
+        internal void Connect()
         {
             this.connection.AddUser(this);
             this.connection.Connect();

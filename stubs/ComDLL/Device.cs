@@ -33,7 +33,7 @@ namespace ComDLL.Device
         }
 
         /// <summary>The user password parameter.</summary>
-        public ushort PasswordPnu { get; set; } = 470;
+        public ushort PasswordPnu { get; } = 470;
 
         public ParameterSet Parameters { get; private set; }
 
