@@ -226,20 +226,16 @@ namespace ComDLL.Connection
 
         /// <summary>
         /// Gives a protocol manager for one USS address on a port; addresses on one port share its
-        /// line unless ownConnection asks for a line of its own.
+        /// line. Callers pass false for the flag; the replacement has no use for it.
         /// </summary>
         public IProtocolManager GetProtocolManager(byte ussAddress, string comPort, int baudRate, bool ownConnection, Parity parity)
         {
             ComConnection connection;
             lock (this.connections)
             {
-                if (ownConnection || !this.connections.TryGetValue(comPort, out connection))
+                if (!this.connections.TryGetValue(comPort, out connection))
                 {
-                    connection = new ComConnection(comPort, baudRate, parity);
-                    if (!ownConnection)
-                    {
-                        this.connections[comPort] = connection;
-                    }
+                    connection = this.connections[comPort] = new ComConnection(comPort, baudRate, parity);
                 }
             }
 

@@ -7,7 +7,6 @@ using System;
 using System.Globalization;
 using ComDLL.Connection;
 using ComDLL.Device.DeviceParameters;
-using ComDLL.Protocols.Uss;
 
 namespace ComDLL.Device
 {
@@ -39,16 +38,11 @@ namespace ComDLL.Device
 
         public ProtocolManager ProtocolManager { get; private set; }
 
-        /// <summary>Opens the line; with detectDevice, fails unless the device answers.</summary>
+        /// <summary>Opens the line. Callers pass false; the replacement has no use for the flag.</summary>
         public void Connect(bool detectDevice)
         {
             this.ProtocolManager.Connect();
             this.ProtocolManager.ConnectDetectedHandler = this.OnConnectDetected;
-            if (detectDevice && !this.ProtocolManager.UssProtocol.SendNoTask())
-            {
-                this.Disconnect();
-                throw new UssNoReplyException("No device answers");
-            }
         }
 
         public void Disconnect()

@@ -2,17 +2,6 @@ namespace NewServerParameters
 {
     partial class MainWindow
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.ipScanRangeUserControl = new NewServerParameters.UserControls.IpScanRangeUserControl();
