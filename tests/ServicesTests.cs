@@ -149,6 +149,18 @@ namespace Tests
             Assert.Equal(order.OrderBy(i => i), order);
         }
 
+        [Fact]
+        public void SmartParameterSaverEnablesAutoFlushAgainWhenAWriteFails()
+        {
+            var missing = new SimpleParameterValue { Parameter = new Parameter { ParameterNumber = 9999, Flags = new ParameterFlags { Location = Location.VariableStored } }, Value = 1u };
+            var list = new ParameterList { missing, this.device.Parameters.CreateParameterValue(1123, 0) };
+
+            Assert.Throws<RtpException>(() => new SmartParameterSaver { Device = this.device }.WriteParameterListToDevice(list));
+
+            string requests = this.inverter.Output.ToString();
+            Assert.True(requests.IndexOf("W 9999 ", StringComparison.Ordinal) < requests.IndexOf("F DORBETEC.PARAM_AutoFlushing_Enable", StringComparison.Ordinal));
+        }
+
         public class Sample
         {
             public string Name { get; set; }

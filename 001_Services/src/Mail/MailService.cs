@@ -36,6 +36,7 @@ namespace Services.Mail
             if (registryKey != null)
             {
                 defaultMailClient = (string) registryKey.GetValue(string.Empty);
+                registryKey.Close();
             }
             
             Log.InfoFormat("The defauld mail client is : {0}", defaultMailClient);

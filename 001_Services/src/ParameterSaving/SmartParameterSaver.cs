@@ -114,7 +114,17 @@ namespace Services.ParameterSaving
                     string enableSRAutoFlushResult = this.Device.ProtocolManager.RtpProtocol.CallSpecialFunction<string>("DORBETEC.PARAM_AutoFlushing_Enable");
                     Log.InfoFormat(@"WriteSRParameterList\EnableSRAutoFlush:{0}", enableSRAutoFlushResult);
                 }
-                this.Device.WriteParameterValue(prm, 5000);
+                try
+                {
+                    this.Device.WriteParameterValue(prm, 5000);
+                }
+                catch when (useAutoFlush && crtParam < parameters.Count - 1)
+                {
+                    // a write before the last sr parameter failed: enable autoflush again
+                    string enableSRAutoFlushResult = this.Device.ProtocolManager.RtpProtocol.CallSpecialFunction<string>("DORBETEC.PARAM_AutoFlushing_Enable");
+                    Log.InfoFormat(@"WriteSRParameterList\EnableSRAutoFlush:{0}", enableSRAutoFlushResult);
+                    throw;
+                }
                 crtParam++;
                 ParameterSavedEventArgs parameterSavedEventArgs =
                     new ParameterSavedEventArgs

@@ -114,7 +114,7 @@ namespace Services.PasswordsV3
             passwordString = passwordString.Trim();
             if (passwordString.Contains(" ") || passwordString.Contains("\t") || passwordString.Contains("-"))
             {
-                pwdArray = passwordString.Split(' ', '\t', '-');
+                pwdArray = passwordString.Split(new[] { ' ', '\t', '-' }, StringSplitOptions.RemoveEmptyEntries);
             }
             else
             {
