@@ -51,6 +51,13 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void VoltageUpperLimitIndexesDifferByVoltage()
+        {
+            Assert.Equal(0, FirmwareParameters.VoltageUpperLimit.Index.PhaseToNeutral);
+            Assert.Equal(1, FirmwareParameters.VoltageUpperLimit.Index.PhaseToPhase);
+        }
+
         [Theory]
         [InlineData(4, 10, 4, 10, 0)]
         [InlineData(5, 0, 4, 10, 1)]

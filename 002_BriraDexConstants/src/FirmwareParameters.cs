@@ -1605,7 +1605,7 @@ namespace BriraDex.Constants
             {
                 public const byte Default = 0x00;
                 public const byte PhaseToNeutral = 0x00;
-                public const byte PhaseToPhase = 0x00;
+                public const byte PhaseToPhase = 0x01;
             }
         }
         #endregion
