@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Sockets;
 using ComDLL.ConnectionSettings;
 using InverterStandIn;
 using MultiInverterConfig.Core.Connect;
@@ -81,6 +82,7 @@ namespace Tests
         public void ScanUrlFindsAHostByName()
         {
             Inverter inverter = StandIns.Start(out int port);
+            this.scanManager.CancelSource.Cancel();
             try
             {
                 this.scanManager.ScanUrl("localhost", (ushort)port);
@@ -91,6 +93,10 @@ namespace Tests
             }
 
             Assert.Equal(new[] { "started", "found localhost", "completed" }, this.events);
+            ConnectionSettingsBase failed = null;
+            this.scanManager.IpScannedFailed += (sender, e) => failed = e.Details;
+            this.scanManager.ScanUrl("127.0.0.1", 21063);
+            Assert.False(failed.UseUssProtocol);
             Assert.Throws<ArgumentException>(() => this.scanManager.ScanUrl("no host!", (ushort)port));
         }
 
@@ -107,6 +113,8 @@ namespace Tests
                 bus.Stop();
             }
 
+            // Every address left the line, so it was closed: no new connection to the stopped bus.
+            Assert.ThrowsAny<SocketException>(() => StandIns.Connect(port, 1));
             Assert.Equal(new[] { "failed 2", "failed 4", "found 1", "found 3" }, this.events.Skip(1).Take(4).OrderBy(e => e));
             Assert.Equal(new[] { "71050101", "71050103" }, this.found.Select(e => e.Info.Serial).OrderBy(s => s));
             Assert.Equal("completed", this.events.Last());

@@ -33,17 +33,17 @@ namespace MultiInverterConfig.Core.Connect
         public event ScanStartedEventHandler ScanStarted;
 
         /// <summary>
-        /// Static, so it is shared by all instances. ScanIpRange joins it right after starting it,
-        /// so the caller blocks until the range is done.
+        /// One per instance. ScanIpRange joins it right after starting it, so the caller blocks
+        /// until the range is done.
         /// </summary>
-        private static Thread scanThread;
+        private Thread scanThread;
         private CancellationTokenSource cancelSource = new CancellationTokenSource();
         public List<EthernetConnectionSettings> ConnectionSettings = new List<EthernetConnectionSettings>();
 
         /// <summary>
-        /// Callers cancel a running scan through this source. ScanIpRange and ScanSerialRange
-        /// replace it when they start, so cancelling an earlier source has no effect on a scan
-        /// begun later.
+        /// Callers cancel a running scan through this source. ScanIpRange, ScanUrl and
+        /// ScanSerialRange replace it when they start, so cancelling an earlier source has no
+        /// effect on a scan begun later.
         /// </summary>
         public CancellationTokenSource CancelSource
         {
@@ -114,8 +114,9 @@ namespace MultiInverterConfig.Core.Connect
 
         public void ScanUrl(string urlAddress, ushort port)
         {
-            // No fresh cancel source is made here: the current one is reused, and a cancellation
-            // exception from ScanSingleIp is not caught in this method.
+            // A fresh source, as for a range; a cancellation exception from ScanSingleIp is not
+            // caught in this method.
+            cancelSource = new CancellationTokenSource();
             if (!InverterConnectionManager.IsValidUrlAddress(urlAddress))
             {
                 throw new ArgumentException("The url address is not valid");
@@ -198,12 +199,12 @@ namespace MultiInverterConfig.Core.Connect
         private void ScanSingleIp(string ipAddress, ushort port)
         {
             Log.DebugFormat("Individual scan started for {0}:{1}", ipAddress, port);
-            // Any port other than 21063 sets UseUSS on the instance, and nothing here resets it,
-            // so later scans on this object use it too. UseUssProtocol is true for port 21062 or
-            // whenever UseUSS is set.
+            // Any port other than 21063 uses USS, as does any port while UseUSS is set; UseUSS
+            // itself is left as it is.
+            bool useUss = UseUSS;
             if (port != 21063)
             {
-                UseUSS = true;
+                useUss = true;
             }
 
             var connection = new EthernetConnectionSettings
@@ -211,7 +212,7 @@ namespace MultiInverterConfig.Core.Connect
                 IpAddress = ipAddress, 
                 Port = port,
                 UssAddress = 0,
-                UseUssProtocol = port == 21062 || UseUSS
+                UseUssProtocol = port == 21062 || useUss
             };
 
             if (cancelSource.Token.IsCancellationRequested)
@@ -245,7 +246,8 @@ namespace MultiInverterConfig.Core.Connect
                     OnIpScannedFailed(connection);
                 }
                 Log.Debug(String.Format("Connection settings list has {0} elements and inverter with ip address {1} was added", ConnectionSettings.Count, connection.IpAddress));
-                ConnectionSettings.Add(connection);
+                lock (ConnectionSettings)
+                    ConnectionSettings.Add(connection);
                 Log.DebugFormat("Individual scan completed for {0}:{1}. Detected: {2}", ipAddress, port,deviceInfo.DetectSuccess);
             }
             else
@@ -336,6 +338,8 @@ namespace MultiInverterConfig.Core.Connect
                 {
                     Log.InfoFormat("SendNoTask returned false for {0}:{1}", comPort, comAddr);
                     OnIpScannedFailed(connectionSetting);
+                    lock (comConnectMutex)
+                        rtpConnection.Disconnect();
                     return;
                 }
                 DeviceWithRtpTimeout rtpDevice = new DeviceWithRtpTimeout((ProtocolManager)rtpConnection);
@@ -368,10 +372,11 @@ namespace MultiInverterConfig.Core.Connect
             }
             catch (Exception ex)
             {                
-                // This disconnects outside the shared lock, then logs the error and reports the
+                // This disconnects under the shared lock, then logs the error and reports the
                 // address as failed. Any exception in the try, including a failed cast, ends up
                 // here.
                 if(rtpConnection!=null)
+                lock (comConnectMutex)
                 rtpConnection.Disconnect();
 
                 Log.Warn(String.Format("Exception while scanning RS485 target {0}:{1}", comPort, comAddr), ex);
