@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -24,19 +25,32 @@ namespace Tests
                 window.Show();
                 var scan = Find<IpScanRangeUserControl>(window, "ipScanRangeUserControl");
                 var grid = Find<DataGridView>(scan, "detectedInvertersGrid");
-                Find<IpAddressUserControl>(scan, "ipAddressUserControl1").IpAddress = "127.0.0.1";
-                Find<IpAddressUserControl>(scan, "ipAddressUserControl2").IpAddress = "127.0.0.5";
                 Find<NumericUpDown>(scan, "nud_Port").Value = port;
-
-                Find<Button>(scan, "btn_scan").PerformClick();
-                DateTime deadline = DateTime.Now.AddSeconds(30);
-                while (grid.Rows.Count == 0 && DateTime.Now < deadline)
+                int dialogs = 0;
+                var closer = new Timer { Interval = 100 };
+                closer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(form => form != window).ToList().ForEach(form => { dialogs++; form.Close(); });
+                closer.Start();
+                void Scan(string startIp, string endIp)
                 {
-                    Application.DoEvents();
+                    Find<IpAddressUserControl>(scan, "ipAddressUserControl1").IpAddress = startIp;
+                    Find<IpAddressUserControl>(scan, "ipAddressUserControl2").IpAddress = endIp;
+                    var button = Find<Button>(scan, "btn_scan");
+                    button.PerformClick();
+                    DateTime deadline = DateTime.Now.AddSeconds(30);
+                    while (!button.Enabled && DateTime.Now < deadline)
+                    {
+                        Application.DoEvents();
+                    }
                 }
 
+                // A second scan lists the devices found anew and none twice; a bad address is reported.
+                Scan("127.0.0.1", "127.0.0.3");
+                Scan("127.0.0.1", "127.0.0.5");
+                Scan("127.0.0", "127.0.0.5");
+                closer.Stop();
                 first.Stop();
                 second.Stop();
+                Assert.Equal(1, dialogs);
                 Assert.Equal(
                     new[] { "127.0.0.2 " + port + " 71050100 SR 5.0 TL 1.2.31.12", "127.0.0.4 " + port + " 71050200 SR 5.0 TL 1.2.31.12" },
                     grid.Rows.Cast<DataGridViewRow>().Select(row => string.Join(" ", new[] { 1, 2, 3, 4, 6 }.Select(i => row.Cells[i].Value))).OrderBy(row => row));
@@ -55,6 +69,12 @@ namespace Tests
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Empty(scan.DetectedInverters);
             }
+        }
+
+        [Fact]
+        public void ComPortListMayBeEmpty()
+        {
+            new UsbUserControl().LoadAllComPorts(new List<SetNewServerParameters.COMPortInfo>());
         }
 
         [Fact]

@@ -12,11 +12,7 @@ namespace NewServerParameters
             InitializeComponent();
 
             Text = Application.ProductName;
-            var comPorts = SerialPort.GetPortNames().Select(port => new COMPortInfo { Port = port, Description = port }).ToList();
-            if (comPorts.Count > 0)
-            {
-                usbUserControl.LoadAllComPorts(comPorts);
-            }
+            usbUserControl.LoadAllComPorts(SerialPort.GetPortNames().Select(port => new COMPortInfo { Port = port, Description = port }).ToList());
         }
     }
 }

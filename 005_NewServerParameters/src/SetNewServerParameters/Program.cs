@@ -85,6 +85,7 @@ namespace SetNewServerParameters
                 {
                     byte[] buffer = new byte[stream.Length];
                     stream.Read(buffer, 0, (int)stream.Length);
+                    stream.Dispose();
                     ass = Assembly.Load(buffer);
                 }
                 return ass;

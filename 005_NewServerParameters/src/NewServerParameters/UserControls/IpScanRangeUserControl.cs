@@ -78,6 +78,10 @@ namespace NewServerParameters.UserControls
 
             foreach (var ethernetConnectionSetting in scanManager.ConnectionSettings)
             {
+                // A device that an earlier scan listed is not listed again.
+                if (DetectedInverters.Any(d => d.IPAddress == ethernetConnectionSetting.IpAddress && d.Port == ethernetConnectionSetting.Port))
+                    continue;
+
                 var inverterInfo = inverterConnectionManager.DiscoverInverter(ethernetConnectionSetting);
 
                 if (inverterInfo != null)
@@ -110,6 +114,7 @@ namespace NewServerParameters.UserControls
             {
                 Invoke(new Action(() =>
                 {
+                    detectedInvertersGrid.DataSource = null;
                     detectedInvertersGrid.DataSource = DetectedInverters;
                     EnableControls(detectedInvertersGrid.Rows.Count > 0);
                     foreach (DataGridViewRow row in detectedInvertersGrid.Rows) row.Cells[0].Value = false;
@@ -244,13 +249,20 @@ namespace NewServerParameters.UserControls
             }));
 
             scanManager.ScanIpRange(startIp, endIp, port);
+            // The devices are read here, off the window's thread; the grid is filled through Invoke.
+            e.Result = FillDetectedInvertersGrid(scanManager);
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             ConnectionSettingsBases = new List<EthernetConnectionSettings>();
 
-            if (scanManager.ConnectionSettings == null || scanManager.ConnectionSettings.Count == 0)
+            if (e.Error != null)
+            {
+                Log.Error("The scan failed.", e.Error);
+                MessageBox.Show(owner: this, text: e.Error.Message, caption: ProductName, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Error);
+            }
+            else if (scanManager.ConnectionSettings == null || scanManager.ConnectionSettings.Count == 0)
             {
                 MessageBox.Show(owner: this, text: "No device was found.", caption: ProductName, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Warning);
             }
@@ -258,7 +270,7 @@ namespace NewServerParameters.UserControls
             {
                 ConnectionSettingsBases.AddRange(scanManager.ConnectionSettings);
 
-                if (!FillDetectedInvertersGrid(scanManager))
+                if (!(bool)e.Result)
                 {
                     MessageBox.Show(owner: this, text: "No device was found.", caption: ProductName, buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Warning);
                 }

@@ -26,7 +26,7 @@ namespace NewServerParameters.UserControls
         public void LoadAllComPorts(List<SetNewServerParameters.COMPortInfo> allComPorts)
         {
             cb_USB.Items.AddRange(allComPorts.ToArray());
-            cb_USB.SelectedIndex = 0;
+            cb_USB.SelectedIndex = allComPorts.Count > 0 ? 0 : -1;
 
             for (int i = 0; i < allComPorts.Count; i++)
             {
