@@ -46,7 +46,7 @@ namespace MultiInverterConfig.Core.Connect
 
         private string Read(ushort parameterNumber)
         {
-            return Convert.ToString(((SimpleParameterValue)this.Parameters.GetParameterValue(parameterNumber, 0)).Value);
+            return Convert.ToString(((SimpleParameterValue)this.Parameters.GetParameterValue(parameterNumber, FirmwareParameters.ParameterDefaultIndex)).Value);
         }
     }
 }

@@ -12,6 +12,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using BriraDex.Constants;
 using ComDLL.Connection;
 using ComDLL.ConnectionSettings;
 using ComDLL.Device;
@@ -199,10 +200,10 @@ namespace MultiInverterConfig.Core.Connect
         private void ScanSingleIp(string ipAddress, ushort port)
         {
             Log.DebugFormat("Individual scan started for {0}:{1}", ipAddress, port);
-            // Any port other than 21063 uses USS, as does any port while UseUSS is set; UseUSS
-            // itself is left as it is.
+            // Any port other than the RTP port uses USS, as does any port while UseUSS is set;
+            // UseUSS itself is left as it is.
             bool useUss = UseUSS;
-            if (port != 21063)
+            if (port != DeviceConstants.RTPPort)
             {
                 useUss = true;
             }
@@ -212,7 +213,7 @@ namespace MultiInverterConfig.Core.Connect
                 IpAddress = ipAddress, 
                 Port = port,
                 UssAddress = 0,
-                UseUssProtocol = port == 21062 || useUss
+                UseUssProtocol = port == DeviceConstants.USSPort || useUss
             };
 
             if (cancelSource.Token.IsCancellationRequested)

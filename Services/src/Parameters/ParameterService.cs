@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
+using BriraDex.Constants;
 using ComDLL.Device;
 using ComDLL.Device.DeviceParameters;
 using ComDLL.Protocols.Rtp;
@@ -75,7 +76,7 @@ namespace Services.Parameters
 
         public ParameterValue GetParameterValue(ushort parameterNumber)
         {
-            return this.GetParameterValue(parameterNumber, 0);
+            return this.GetParameterValue(parameterNumber, SolSRFirmwareParameters.ParameterDefaultIndex);
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace Services.PasswordsV3
         public SRPasswordLevel GetActivePasswordLevel()
         {
             ParameterService ps = new ParameterService() { Inverter = this.Inverter };
-            uint activeLevel = Convert.ToUInt32(ps.ReadInverterParameter(2004));
+            uint activeLevel = Convert.ToUInt32(ps.ReadInverterParameter(SolSRFirmwareParameters.PasswordLevel.Id));
             return (SRPasswordLevel)Enum.Parse(typeof(SRPasswordLevel), activeLevel.ToString());
         }
 
