@@ -26,8 +26,7 @@ namespace Services.Mail
         public bool HasDefaultMailClient()
         {
             string defaultMailClient = null;
-            RegistryKey registryKey = null;
-            registryKey = Registry.CurrentUser.OpenSubKey(MAIL_CLIENTS_REG_SUBKEY);
+            RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(MAIL_CLIENTS_REG_SUBKEY);
             if (registryKey == null)
             {
                 registryKey = Registry.LocalMachine.OpenSubKey(MAIL_CLIENTS_REG_SUBKEY);

@@ -97,8 +97,7 @@ namespace Services.ParameterSaving
         private void WriteSRParameterList(List<ParameterValue> parameters)
         {
             int crtParam = 0;
-            bool useAutoFlush = false;
-            useAutoFlush = parameters.Count > 1;
+            bool useAutoFlush = parameters.Count > 1;
 
             if (useAutoFlush)
             {
@@ -159,8 +158,8 @@ namespace Services.ParameterSaving
                 this.OnParameterSaved(parameterSavedEventArgs);
             }
             // write parameters to flash
-            string enterPasswordResult = this.Device.ProtocolManager.RtpProtocol.CallSpecialFunction<string>("DORBETEC.GLOBPPC_WS_WriteFlash");
-            Log.InfoFormat(@"WriteSRParameterList\GLOBPPC_WS_WriteFlash:{0}", enterPasswordResult);
+            string writeFlashResult = this.Device.ProtocolManager.RtpProtocol.CallSpecialFunction<string>("DORBETEC.GLOBPPC_WS_WriteFlash");
+            Log.InfoFormat(@"WriteSRParameterList\GLOBPPC_WS_WriteFlash:{0}", writeFlashResult);
         }
         #endregion
     }

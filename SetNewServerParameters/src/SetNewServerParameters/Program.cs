@@ -29,8 +29,6 @@ namespace SetNewServerParameters
             {
                 Assembly assembly = Assembly.GetExecutingAssembly();
 
-                string[] name = assembly.GetManifestResourceNames();
-
                 string resourceName = assembly.GetName().Name + ".App.config";
 
                 using (Stream stream = assembly.GetManifestResourceStream(resourceName))
@@ -76,9 +74,9 @@ namespace SetNewServerParameters
 
             AppDomain.CurrentDomain.AssemblyResolve += (sender, args) =>
             {
-                Assembly thisAssemblyName = Assembly.GetExecutingAssembly();
-                String resourceName = thisAssemblyName.GetName().Name + ".lib." + args.Name.Substring(0, args.Name.IndexOf(',')) + ".dll";
-                Stream stream = thisAssemblyName.GetManifestResourceStream(resourceName);
+                Assembly thisAssembly = Assembly.GetExecutingAssembly();
+                String resourceName = thisAssembly.GetName().Name + ".lib." + args.Name.Substring(0, args.Name.IndexOf(',')) + ".dll";
+                Stream stream = thisAssembly.GetManifestResourceStream(resourceName);
 
                 Assembly ass = null;
                 if (stream != null)

@@ -283,7 +283,7 @@ namespace NewServerParameters.UserControls
         {
             if(e.ColumnIndex == 0 && e.RowIndex != -1)
             {
-                var val = bool.TryParse(detectedInvertersGrid.Rows[e.RowIndex].Cells[0].Value.ToString(), out bool check);
+                bool.TryParse(detectedInvertersGrid.Rows[e.RowIndex].Cells[0].Value.ToString(), out bool check);
                 if(check == true)
                 {
                     detectedInvertersGrid.Rows[e.RowIndex].Cells[0].Value = false;
